@@ -1,0 +1,8 @@
+// Stand-in for the compiled workflow Framework/InitAllApplications.xaml, whose source is not part of this code.
+using System.Activities;
+namespace REFProject.Framework
+{
+    public class InitAllApplications : Activity
+    {
+    }
+}

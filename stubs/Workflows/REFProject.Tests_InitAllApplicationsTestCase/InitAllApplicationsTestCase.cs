@@ -1,0 +1,8 @@
+// Stand-in for the compiled workflow Tests/InitAllApplicationsTestCase.xaml, whose source is not part of this code.
+using System.Activities;
+namespace REFProject.Tests
+{
+    public class InitAllApplicationsTestCase : Activity
+    {
+    }
+}

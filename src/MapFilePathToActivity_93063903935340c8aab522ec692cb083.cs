@@ -24,7 +24,7 @@ namespace UiPath
                 // through its parameterless constructor, so every call returns a fresh workflow
                 // object and none is shared or cached. If the assembly or type cannot be found,
                 // the exception from Activator propagates to the caller.
-                return (Activity) Activator.CreateInstance("REFProject_Main", "REFProject.Main").Unwrap();;
+                return (Activity) Activator.CreateInstance("REFProject.Main", "REFProject.Main").Unwrap();;
             }
             if (relativePath == "Acme_Workflows/Acme_AccessWorkItems.xaml")
             {
